@@ -946,6 +946,7 @@ namespace Zeichengenerator_F1200
             bo_SpalteZeile[1, 5] = ((b_Symbol & (1 << 4)) <= 0) ? true : false;
             bo_SpalteZeile[1, 6] = ((b_Symbol & (1 << 5)) <= 0) ? true : false;
             bo_SpalteZeile[1, 7] = ((b_Symbol & (1 << 6)) <= 0) ? true : false;
+            bo_SpalteZeile[1, 8] = ((b_Symbol & (1 << 7)) <= 0) ? true : false;
             i_Adresse += 1;
             b_Symbol = b_ZGNEU[i_Adresse];
             bo_SpalteZeile[2, 1] = ((b_Symbol & (1 << 0)) <= 0) ? true : false;
@@ -955,6 +956,7 @@ namespace Zeichengenerator_F1200
             bo_SpalteZeile[2, 5] = ((b_Symbol & (1 << 4)) <= 0) ? true : false;
             bo_SpalteZeile[2, 6] = ((b_Symbol & (1 << 5)) <= 0) ? true : false;
             bo_SpalteZeile[2, 7] = ((b_Symbol & (1 << 6)) <= 0) ? true : false;
+            bo_SpalteZeile[2, 8] = ((b_Symbol & (1 << 7)) <= 0) ? true : false;
             i_Adresse += 1;
             b_Symbol = b_ZGNEU[i_Adresse];
             bo_SpalteZeile[3, 1] = ((b_Symbol & (1 << 0)) <= 0) ? true : false;
@@ -964,6 +966,7 @@ namespace Zeichengenerator_F1200
             bo_SpalteZeile[3, 5] = ((b_Symbol & (1 << 4)) <= 0) ? true : false;
             bo_SpalteZeile[3, 6] = ((b_Symbol & (1 << 5)) <= 0) ? true : false;
             bo_SpalteZeile[3, 7] = ((b_Symbol & (1 << 6)) <= 0) ? true : false;
+            bo_SpalteZeile[3, 8] = ((b_Symbol & (1 << 7)) <= 0) ? true : false;
             i_Adresse += 1;
             b_Symbol = b_ZGNEU[i_Adresse];
             bo_SpalteZeile[4, 1] = ((b_Symbol & (1 << 0)) <= 0) ? true : false;
@@ -973,6 +976,7 @@ namespace Zeichengenerator_F1200
             bo_SpalteZeile[4, 5] = ((b_Symbol & (1 << 4)) <= 0) ? true : false;
             bo_SpalteZeile[4, 6] = ((b_Symbol & (1 << 5)) <= 0) ? true : false;
             bo_SpalteZeile[4, 7] = ((b_Symbol & (1 << 6)) <= 0) ? true : false;
+            bo_SpalteZeile[4, 8] = ((b_Symbol & (1 << 7)) <= 0) ? true : false;
             i_Adresse += 1;
             b_Symbol = b_ZGNEU[i_Adresse];
             bo_SpalteZeile[5, 1] = ((b_Symbol & (1 << 0)) <= 0) ? true : false;
@@ -982,6 +986,7 @@ namespace Zeichengenerator_F1200
             bo_SpalteZeile[5, 5] = ((b_Symbol & (1 << 4)) <= 0) ? true : false;
             bo_SpalteZeile[5, 6] = ((b_Symbol & (1 << 5)) <= 0) ? true : false;
             bo_SpalteZeile[5, 7] = ((b_Symbol & (1 << 6)) <= 0) ? true : false;
+            bo_SpalteZeile[5, 8] = ((b_Symbol & (1 << 7)) <= 0) ? true : false;
 
             Anzeige_Zeichen();
 
@@ -993,7 +998,7 @@ namespace Zeichengenerator_F1200
             bt_SaveAs.Enabled = false;
 
             b_ZGNEU = (byte[])b_ZG01.Clone();
-            Anzeige_Zeichen();
+            ZeicheNummeraktualisieren();
 
         }
 
@@ -1065,7 +1070,7 @@ namespace Zeichengenerator_F1200
             BT_UberVer(false);
 
             BerechneAdresse();
-            Anzeige_Zeichen();
+            ZeicheNummeraktualisieren();
 
 
         }
@@ -1515,7 +1520,7 @@ namespace Zeichengenerator_F1200
                     myStream.Close();
                 }
             }
-            Anzeige_Zeichen();
+            ZeicheNummeraktualisieren();
         }
 
         private void ZGLaden_Click(object sender, EventArgs e)

@@ -282,6 +282,72 @@ namespace Zeichengenerator_F1200.Tests
             }
         }
 
+        // Übernehmen writes the dots shown: discarded, restored and saved-over dots and row 8 of
+        // the character shown before stay out of it.
+        [Fact]
+        public void Edit_DiscardedDotIsNotWrittenWithTheNext()
+        {
+            using (var window = new Window())
+            {
+                window.Dot("Sp1Z1");
+                window.Press("tP_Edit", "bt_Verwerfen");
+                Assert.False(window.Black("Sp1Z1"));
+                window.Dot("Sp2Z2");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                Assert.False(window.Black("Sp1Z1"));
+                Assert.True(window.Black("Sp2Z2"));
+            }
+        }
+
+        [Fact]
+        public void Edit_RestoredDotIsNotWrittenAgain()
+        {
+            using (var window = new Window())
+            {
+                window.Dot("Sp1Z1");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                window.Press("tP_Start", "bt_Reload");
+                window.Dot("Sp2Z2");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                Assert.False(window.Black("Sp1Z1"));
+                Assert.True(window.Black("Sp2Z2"));
+            }
+        }
+
+        [Fact]
+        public void Edit_DotsSavedOverAreNotWrittenAgain()
+        {
+            using (var window = new Window())
+            {
+                window.Character(3);
+                window.Dot("Sp1Z1");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                window.Get<ListBox>("lB_1").SelectedIndex = 1;
+                window.Get<ListBox>("lB_2").SelectedIndex = 0;
+                window.Save();
+                Assert.False(window.Black("Sp1Z1"));
+                window.Dot("Sp2Z2");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                Assert.False(window.Black("Sp1Z1"));
+            }
+        }
+
+        [Fact]
+        public void Edit_RowEightIsReadFromTheCharacterShown()
+        {
+            using (var window = new Window())
+            {
+                window.Check("rB_Nadel5x8");
+                window.Dot("Sp1Z8");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                Assert.True(window.Black("Sp1Z8"));
+                window.Character(3);
+                window.Dot("Sp1Z1");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                Assert.False(window.Black("Sp1Z8"));
+            }
+        }
+
         [Fact]
         public void Restore_BringsBackTheLoadedImage()
         {
