@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Zeichengenerator_F1200.Tests
 {
-    // Drives Form1 as a user does: the form is created and shown as Program does, buttons are
+    // Drives Form1 as a user does: the form is created as Program does and shown, buttons are
     // pressed on the selected tab page, dots are clicked, and modal dialogs are answered by a timer.
     sealed class Window : IDisposable
     {
