@@ -64,6 +64,7 @@ namespace Zeichengenerator_F1200
                         }
                         oFD.RestoreDirectory = true;
                         oFD.InitialDirectory = Application.StartupPath;
+                        myStream.Close();
                         try
                         {
                             if ((myStream = oFD.OpenFile()) != null)
@@ -1079,6 +1080,8 @@ namespace Zeichengenerator_F1200
         private void BT_Speichern_Click(object sender, EventArgs e)
         {
             BT_UberVer(false);
+            byte[] b_ZGBearbeitet = (byte[])b_ZGNEU.Clone();  // nur die Datei wird freigemacht und sortiert //
+            byte[] b_ZGGeladen = b_ZG01;
             i_reg = rB_U2708.Checked == true ? i_2Register : i_3Register; 
 
             for (int z = 0; z < 0x100; z++)
@@ -1520,6 +1523,8 @@ namespace Zeichengenerator_F1200
                     myStream.Close();
                 }
             }
+            b_ZGNEU = b_ZGBearbeitet;
+            b_ZG01 = b_ZGGeladen;
             ZeicheNummeraktualisieren();
         }
 

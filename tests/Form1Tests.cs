@@ -61,25 +61,28 @@ namespace Zeichengenerator_F1200.Tests
             Get<NumericUpDown>("ZeichenNummer").Value = number;
         }
 
-        // Opens the file through "Zeichensatz laden" and returns the captions of the messages it brought.
-        public List<string> Load(byte[] image)
+        // Opens the file, under the given name or a new one, through "Zeichensatz laden" and returns
+        // the captions of the messages it brought.
+        public List<string> Load(byte[] image, string name = null)
         {
-            string path = Path.Combine(Folder, Path.GetRandomFileName());
+            string path = Path.Combine(Folder, name ?? Path.GetRandomFileName());
             File.WriteAllBytes(path, image);
             Component<OpenFileDialog>("oFD").FileName = path;
-            return Answer(() => Press("tP_Start", "ZGLaden")).Skip(1).ToList();
+            return Answer(() => Press("tP_Start", "ZGLaden"), "Open", "OK").Skip(1).ToList();
         }
 
-        // Saves through "Speichern" and returns the written file.
-        public byte[] Save()
+        // Saves through "Speichern", answering the dialog with the given button, and returns the file
+        // that stands under the name saved to, if any.
+        public byte[] Save(string button = "Save")
         {
+            string path = Path.Combine(Folder, "F1x00_.bin");
             Component<SaveFileDialog>("sFD").InitialDirectory = Folder;
-            Answer(() => Press("tP_Save", "bt_SaveAs"));
-            return File.ReadAllBytes(Path.Combine(Folder, "F1x00_.bin"));
+            Answer(() => Press("tP_Save", "bt_SaveAs"), button, "OK");
+            return File.Exists(path) ? File.ReadAllBytes(path) : null;
         }
 
-        // Runs the action while a timer presses "Open", "Save" or "OK" on each modal form it brings up.
-        List<string> Answer(Action action)
+        // Runs the action while a timer presses one of the given buttons on each modal form it brings up.
+        List<string> Answer(Action action, params string[] texts)
         {
             var answered = new List<Form>();
             var timer = new Timer { Interval = 100 };
@@ -87,11 +90,11 @@ namespace Zeichengenerator_F1200.Tests
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answered.Contains(f)).ToList())
                 {
-                    Button button = Buttons(dialog).FirstOrDefault(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK");
+                    Button button = Buttons(dialog).FirstOrDefault(b => texts.Contains(b.Text));
                     if (button != null)
                     {
                         answered.Add(dialog);
-                        button.PerformClick();
+                        dialog.BeginInvoke((Action)button.PerformClick);
                     }
                 }
             };
@@ -319,11 +322,7 @@ namespace Zeichengenerator_F1200.Tests
         {
             using (var window = new Window())
             {
-                window.Character(3);
                 window.Dot("Sp1Z1");
-                window.Press("tP_Edit", "bt_uebernehmen");
-                window.Get<ListBox>("lB_1").SelectedIndex = 1;
-                window.Get<ListBox>("lB_2").SelectedIndex = 0;
                 window.Save();
                 Assert.False(window.Black("Sp1Z1"));
                 window.Dot("Sp2Z2");
@@ -382,6 +381,31 @@ namespace Zeichengenerator_F1200.Tests
                 Assert.Equal(0xFF, saved[0x3E8]);
                 Assert.Equal(0xFF, saved[0x1F8]);
                 Assert.Equal(0xC1, saved[0x3FF]);
+            }
+        }
+
+        // Saving blanks and sorts the file it writes, over the loaded one too, and not the image in
+        // the editor nor the one loaded, whether the dialog is answered or cancelled.
+        [Fact]
+        public void Save_BlanksAndSortsTheFileOnly()
+        {
+            using (var window = new Window())
+            {
+                window.Load(Registers(0x400, 3), "F1x00_.bin");
+                window.Character(3);
+                window.Dot("Sp1Z1");
+                window.Press("tP_Edit", "bt_uebernehmen");
+                window.Get<ListBox>("lB_1").SelectedIndex = 1;
+                window.Get<ListBox>("lB_2").SelectedIndex = 0;
+                byte[] saved = window.Save();
+                Assert.Equal(0x22, saved[0x3F0]);
+                Assert.True(window.Black("Sp1Z1"));
+                Assert.True(window.Black("Sp1Z2"));
+                Assert.Equal(saved, window.Save("Cancel"));
+                Assert.Equal(saved, window.Save());
+                window.Press("tP_Start", "bt_Reload");
+                Assert.False(window.Black("Sp1Z1"));
+                Assert.True(window.Black("Sp1Z2"));
             }
         }
 
