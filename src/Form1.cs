@@ -44,8 +44,7 @@ namespace Zeichengenerator_F1200
                 if ((myStream = oFD.OpenFile()) != null)
                 {
 
-                    System.IO.FileInfo fInfo = new System.IO.FileInfo(oFD.FileName);
-                    long Fileinfo = fInfo.Length;
+                    long Fileinfo = new FileInfo(oFD.FileName).Length;
 
                     if (Fileinfo == 0x800 || Fileinfo == 0x400)
                     {
@@ -1086,7 +1085,7 @@ namespace Zeichengenerator_F1200
 
             for (int z = 0; z < 0x100; z++)
             {
-                b_ZGNEU[(int)(z)] = b_ZGNEU[(int)(0x200 + z)];   // backup Zeichen //
+                b_ZGNEU[z] = b_ZGNEU[0x200 + z];   // backup Zeichen //
             }
 
             int i_ii = 0;
@@ -1094,18 +1093,18 @@ namespace Zeichengenerator_F1200
             {
                 for (int n = 0; n < 5; n++)
                 {
-                    b_ZGNEU[(int)(n + 0 + i_ii)] = 255;  // Platz für neue Zeile in Zeichen $20 //
-                    b_ZGNEU[(int)(0x20 + n + i_ii)] =255;  // Platz für neue Zeile in Zeichen $21 //
-                    b_ZGNEU[(int)(0xE8 + n + i_ii)] = 255;  // Platz für neue Zeile in Zeichen $3F //
-                    b_ZGNEU[(int)(0xD8 + n + i_ii)] = 255;  // Platz für neue Zeile in Zeichen $3B //
-                    b_ZGNEU[(int)(0xB8 + n + i_ii)] = 255;  // (Setzt voraus das Adressen auf gleiche "Page" begrenzt sind)
+                    b_ZGNEU[n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $20 //
+                    b_ZGNEU[0x20 + n + i_ii] =255;  // Platz für neue Zeile in Zeichen $21 //
+                    b_ZGNEU[0xE8 + n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $3F //
+                    b_ZGNEU[0xD8 + n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $3B //
+                    b_ZGNEU[0xB8 + n + i_ii] = 255;  // (Setzt voraus das Adressen auf gleiche "Page" begrenzt sind)
                     if (rB_2Register.Checked == false)
                     {
-                        b_ZGNEU[(int)(0xF8 + n + i_ii)] = 255;  // Platz für neue Zeile in Zeichen $3F //
+                        b_ZGNEU[0xF8 + n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $3F //
                     }
                 }
                 
-                b_ZGNEU[(int)(0xFF + i_ii)] = 193; //&HC1 Kennzeichnung Original Datei
+                b_ZGNEU[0xFF + i_ii] = 193; //&HC1 Kennzeichnung Original Datei
                 i_ii += 0x100; // damit alle Seiten verändert werden
 
             }
@@ -1120,7 +1119,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
 
                 } 
@@ -1128,7 +1127,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                     
                 }
@@ -1140,7 +1139,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                         
                     }
                     
@@ -1149,7 +1148,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x200] = b_ZG01[i];
                     }
                     
                 }
@@ -1158,14 +1157,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                 }
                 else if (lB_2.SelectedIndex == 2)
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
                    
                 }
@@ -1174,14 +1173,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_3.SelectedIndex == 1)
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                     
                 }
@@ -1195,7 +1194,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
 
                     }
 
@@ -1204,7 +1203,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x200] = b_ZG01[i];
                     }
 
                 }
@@ -1212,28 +1211,28 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x400; i < 0x500; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                 }
                 else if (lB_1.SelectedIndex == 4)
                 {
                     for (int i = 0x500; i < 0x600; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_1.SelectedIndex == 5)
                 {
                     for (int i = 0x600; i < 0x700; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x300] = b_ZG01[i];
                     }
                 }
                 else if (lB_1.SelectedIndex == 6)
                 {
                     for (int i = 0x700; i < 0x800; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x400)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x400] = b_ZG01[i];
                     }
                 }
 
@@ -1242,14 +1241,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                 }
                 else if (lB_2.SelectedIndex == 2)
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
 
                 }
@@ -1257,28 +1256,28 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x400; i < 0x500; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_2.SelectedIndex == 4)
                 {
                     for (int i = 0x500; i < 0x600; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x300] = b_ZG01[i];
                     }
                 }
                 else if (lB_2.SelectedIndex == 5)
                 {
                     for (int i = 0x600; i < 0x700; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x400)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x400] = b_ZG01[i];
                     }
                 }
                 else if (lB_2.SelectedIndex == 6)
                 {
                     for (int i = 0x700; i < 0x800; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x500)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x500] = b_ZG01[i];
                     }
                 }
 
@@ -1286,14 +1285,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_3.SelectedIndex == 1)
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
 
                 }
@@ -1301,28 +1300,28 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x400; i < 0x500; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x300] = b_ZG01[i];
                     }
                 }
                 else if (lB_3.SelectedIndex == 4)
                 {
                     for (int i = 0x500; i < 0x600; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x400)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x400] = b_ZG01[i];
                     }
                 }
                 else if (lB_3.SelectedIndex == 5)
                 {
                     for (int i = 0x600; i < 0x700; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x500)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x500] = b_ZG01[i];
                     }
                 }
                 else if (lB_3.SelectedIndex == 6)
                 {
                     for (int i = 0x700; i < 0x800; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x600)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x600] = b_ZG01[i];
                     }
                 }
 
@@ -1330,14 +1329,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
                 }
                 else if (lB_4.SelectedIndex == 1)
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x200] = b_ZG01[i];
                     }
 
                 }
@@ -1345,28 +1344,28 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x300] = b_ZG01[i];
                     }
                 }
                 else if (lB_4.SelectedIndex == 4)
                 {
                     for (int i = 0x500; i < 0x600; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                 }
                 else if (lB_4.SelectedIndex == 5)
                 {
                     for (int i = 0x600; i < 0x700; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_4.SelectedIndex == 6)
                 {
                     for (int i = 0x700; i < 0x800; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x300] = b_ZG01[i];
                     }
                 }
 
@@ -1374,14 +1373,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_5.SelectedIndex == 1)
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x300] = b_ZG01[i];
                     }
 
                 }
@@ -1389,14 +1388,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x400)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x400] = b_ZG01[i];
                     }
                 }
                 else if (lB_5.SelectedIndex == 3)
                 {
                     for (int i = 0x400; i < 0x500; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
                 }
 
@@ -1404,14 +1403,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x600; i < 0x700; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                 }
                 else if (lB_5.SelectedIndex == 6)
                 {
                     for (int i = 0x700; i < 0x800; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x200] = b_ZG01[i];
                     }
                 }
 
@@ -1419,14 +1418,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x300] = b_ZG01[i];
                     }
                 }
                 else if (lB_6.SelectedIndex == 1)
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x400)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x400] = b_ZG01[i];
                     }
 
                 }
@@ -1434,21 +1433,21 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x500)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x500] = b_ZG01[i];
                     }
                 }
                 else if (lB_6.SelectedIndex == 3)
                 {
                     for (int i = 0x400; i < 0x500; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_6.SelectedIndex == 4)
                 {
                     for (int i = 0x500; i < 0x600; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
                 }
                 
@@ -1456,7 +1455,7 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x700; i < 0x800; i++)
                     {
-                        b_ZGNEU[(int)(i - 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i - 0x100] = b_ZG01[i];
                     }
                 }
 
@@ -1464,14 +1463,14 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x300; i < 0x400; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x400)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x400] = b_ZG01[i];
                     }
                 }
                 else if (lB_7.SelectedIndex == 1)
                 {
                     for (int i = 0x200; i < 0x300; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x500)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x500] = b_ZG01[i];
                     }
 
                 }
@@ -1479,28 +1478,28 @@ namespace Zeichengenerator_F1200
                 {
                     for (int i = 0x100; i < 0x200; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x600)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x600] = b_ZG01[i];
                     }
                 }
                 else if (lB_7.SelectedIndex == 3)
                 {
                     for (int i = 0x400; i < 0x500; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x300)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x300] = b_ZG01[i];
                     }
                 }
                 else if (lB_7.SelectedIndex == 4)
                 {
                     for (int i = 0x500; i < 0x600; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x200)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x200] = b_ZG01[i];
                     }
                 }
                 else if (lB_7.SelectedIndex == 5)
                 {
                     for (int i = 0x600; i < 0x700; i++)
                     {
-                        b_ZGNEU[(int)(i + 0x100)] = b_ZG01[(int)(i)];
+                        b_ZGNEU[i + 0x100] = b_ZG01[i];
                     }
                 }
                 
