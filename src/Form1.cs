@@ -7,16 +7,16 @@ namespace Zeichengenerator_F1200
 {
     public partial class Form1 : Form
     {
-        private const int i_2Register = 0x400;
-        private const int i_3Register = 0x800;
+        private const int i_U2708Laenge = 0x400;
+        private const int i_U2716Laenge = 0x800;
         private bool[,] bo_SpalteZeile =new bool[6,9];
         private int i_Adresse;
         private byte b_Symbol;
         private int FsZeichenNummer=30;
-        private byte[] b_ZG01 = new byte[0x800];
-        private byte[] b_ZGNEU = new byte[0x800];
+        private byte[] b_ZG01 = new byte[i_U2716Laenge];
+        private byte[] b_ZGNEU = new byte[i_U2716Laenge];
         private byte[] b_BackupSymbol = new byte[5];  // Backup Setzt voraus das Adressen auf gleiche "Page" begrenzt sind
-        private int i_reg = 0x400;
+        private int i_Laenge = i_U2708Laenge;
 
 
 
@@ -24,7 +24,7 @@ namespace Zeichengenerator_F1200
         {
             InitializeComponent();
 
-            for (int i = 0; i < i_3Register; i++)
+            for (int i = 0; i < i_U2716Laenge; i++)
             {
                 b_ZG01[i] = 0xFF;
             }
@@ -44,19 +44,19 @@ namespace Zeichengenerator_F1200
                 if ((myStream = oFD.OpenFile()) != null)
                 {
 
-                    long Fileinfo = new FileInfo(oFD.FileName).Length;
+                    long Dateilaenge = new FileInfo(oFD.FileName).Length;
 
-                    if (Fileinfo == 0x800 || Fileinfo == 0x400)
+                    if (Dateilaenge == i_U2716Laenge || Dateilaenge == i_U2708Laenge)
                     {
-                        if (Fileinfo == 0x400)
+                        if (Dateilaenge == i_U2708Laenge)
                         {
-                            i_reg = i_2Register;
+                            i_Laenge = i_U2708Laenge;
                             rB_U2708.Checked = true;
                             rB_7Register.Enabled = false;
                         }
                         else
                         {
-                            i_reg = i_3Register;
+                            i_Laenge = i_U2716Laenge;
                             rB_U2716.Checked = true;
                             Auswahl_Listbox(7, true);
                             rB_7Register.Enabled = true;
@@ -71,7 +71,7 @@ namespace Zeichengenerator_F1200
                                 using (myStream)
                                 {
 
-                                    for (int i = 0; i < i_reg; i++)
+                                    for (int i = 0; i < i_Laenge; i++)
                                     {
                                         b_ZG01[i] = (byte)myStream.ReadByte();
                                     }
@@ -103,7 +103,7 @@ namespace Zeichengenerator_F1200
                             MessageBox.Show("Fehler: Kein Original Zeichensatz.","Falsche Datei",MessageBoxButtons.OK,MessageBoxIcon.Hand);
                             break;
                         }
-                    } while (i_ii < i_reg);
+                    } while (i_ii < i_Laenge);
                     ZeichenNummer.Value = 32 - FsZeichenNummer;
                     ZeicheNummeraktualisieren();
                     Anzeige_Zeichen();
@@ -1081,7 +1081,7 @@ namespace Zeichengenerator_F1200
             BT_UberVer(false);
             byte[] b_ZGBearbeitet = (byte[])b_ZGNEU.Clone();  // nur die Datei wird freigemacht und sortiert //
             byte[] b_ZGGeladen = b_ZG01;
-            i_reg = rB_U2708.Checked == true ? i_2Register : i_3Register; 
+            i_Laenge = rB_U2708.Checked == true ? i_U2708Laenge : i_U2716Laenge; 
 
             for (int z = 0; z < 0x100; z++)
             {
@@ -1108,7 +1108,7 @@ namespace Zeichengenerator_F1200
                 i_ii += 0x100; // damit alle Seiten verändert werden
 
             }
-            while (i_ii < i_reg);
+            while (i_ii < i_Laenge);
 
 
             b_ZG01 = (byte[])b_ZGNEU.Clone();
@@ -1515,7 +1515,7 @@ namespace Zeichengenerator_F1200
                 Stream myStream;
                 if ((myStream = sFD.OpenFile()) != null)
                 {
-                    for (int x = 0; x < i_reg; x++)
+                    for (int x = 0; x < i_Laenge; x++)
                     {
                         myStream.WriteByte(b_ZGNEU[x]);
                     }
