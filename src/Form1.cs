@@ -91,19 +91,19 @@ namespace Zeichengenerator_F1200
 
                     }
 
-                    int i_ii = 0;
+                    int i_Seite = 0;
                     do
                     {
-                        if (b_ZG01[255+i_ii] == 0xC1)
+                        if (b_ZG01[255+i_Seite] == 0xC1)
                         {
-                            i_ii += 0x100;
+                            i_Seite += 0x100;
                         }
                         else
                         {
                             MessageBox.Show("Fehler: Kein Original Zeichensatz.","Falsche Datei",MessageBoxButtons.OK,MessageBoxIcon.Hand);
                             break;
                         }
-                    } while (i_ii < i_Laenge);
+                    } while (i_Seite < i_Laenge);
                     ZeichenNummer.Value = 32 - FsZeichenNummer;
                     ZeicheNummeraktualisieren();
                     Anzeige_Zeichen();
@@ -227,10 +227,10 @@ namespace Zeichengenerator_F1200
                  : Color.Black;
 
         }
-        private void BT_UberVer(bool bt_Ein)
+        private void BT_UberVer(bool bo_Ein)
         {
-            bt_uebernehmen.Enabled = bt_Ein;
-            bt_Verwerfen.Enabled = bt_Ein;
+            bt_uebernehmen.Enabled = bo_Ein;
+            bt_Verwerfen.Enabled = bo_Ein;
         }
         private void Sp1Z1_Click(object sender, EventArgs e)
         {
@@ -1088,27 +1088,27 @@ namespace Zeichengenerator_F1200
                 b_ZGNEU[z] = b_ZGNEU[0x200 + z];   // backup Zeichen //
             }
 
-            int i_ii = 0;
+            int i_Seite = 0;
             do
             {
                 for (int n = 0; n < 5; n++)
                 {
-                    b_ZGNEU[n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $20 //
-                    b_ZGNEU[0x20 + n + i_ii] =255;  // Platz für neue Zeile in Zeichen $21 //
-                    b_ZGNEU[0xE8 + n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $3F //
-                    b_ZGNEU[0xD8 + n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $3B //
-                    b_ZGNEU[0xB8 + n + i_ii] = 255;  // (Setzt voraus das Adressen auf gleiche "Page" begrenzt sind)
+                    b_ZGNEU[n + i_Seite] = 255;  // Platz für neue Zeile in Zeichen $20 //
+                    b_ZGNEU[0x20 + n + i_Seite] =255;  // Platz für neue Zeile in Zeichen $21 //
+                    b_ZGNEU[0xE8 + n + i_Seite] = 255;  // Platz für neue Zeile in Zeichen $3F //
+                    b_ZGNEU[0xD8 + n + i_Seite] = 255;  // Platz für neue Zeile in Zeichen $3B //
+                    b_ZGNEU[0xB8 + n + i_Seite] = 255;  // (Setzt voraus das Adressen auf gleiche "Page" begrenzt sind)
                     if (rB_2Register.Checked == false)
                     {
-                        b_ZGNEU[0xF8 + n + i_ii] = 255;  // Platz für neue Zeile in Zeichen $3F //
+                        b_ZGNEU[0xF8 + n + i_Seite] = 255;  // Platz für neue Zeile in Zeichen $3F //
                     }
                 }
                 
-                b_ZGNEU[0xFF + i_ii] = 193; //&HC1 Kennzeichnung Original Datei
-                i_ii += 0x100; // damit alle Seiten verändert werden
+                b_ZGNEU[0xFF + i_Seite] = 193; //&HC1 Kennzeichnung Original Datei
+                i_Seite += 0x100; // damit alle Seiten verändert werden
 
             }
-            while (i_ii < i_Laenge);
+            while (i_Seite < i_Laenge);
 
 
             b_ZG01 = (byte[])b_ZGNEU.Clone();
@@ -1560,15 +1560,15 @@ namespace Zeichengenerator_F1200
 
         private void RB_Nadel5x7_CheckedChanged(object sender, EventArgs e)
         {
-            bool Key;
+            bool bo_Zeile8;
 
             if (rB_Nadel5x7.Checked == true)
             {
-                Key = false;
+                bo_Zeile8 = false;
             }
             else
             {
-                Key = true;
+                bo_Zeile8 = true;
             }
 
 
@@ -1576,39 +1576,39 @@ namespace Zeichengenerator_F1200
 
 
 
-            Sp5Z8.Enabled = Key; Sp4Z8.Enabled = Key; Sp3Z8.Enabled = Key;
-            Sp2Z8.Enabled = Key; Sp1Z8.Enabled = Key;
+            Sp5Z8.Enabled = bo_Zeile8; Sp4Z8.Enabled = bo_Zeile8; Sp3Z8.Enabled = bo_Zeile8;
+            Sp2Z8.Enabled = bo_Zeile8; Sp1Z8.Enabled = bo_Zeile8;
             Anzeige_Zeichen();
         }
 
 
-        private void Auswahl_Listbox(byte b_anzahl, bool bo_item)
+        private void Auswahl_Listbox(byte b_anzahl, bool bo_Ein)
         {
 
             if (b_anzahl < 3)
             {
 
-                lB_3.Visible = bo_item;
-                lB_4.Visible = bo_item;
-                lB_5.Visible = bo_item;
-                lB_6.Visible = bo_item;
-                lB_7.Visible = bo_item;
+                lB_3.Visible = bo_Ein;
+                lB_4.Visible = bo_Ein;
+                lB_5.Visible = bo_Ein;
+                lB_6.Visible = bo_Ein;
+                lB_7.Visible = bo_Ein;
 
-                l_ZS3.Visible = bo_item;
-                l_ZS4.Visible = bo_item;
-                l_ZS5.Visible = bo_item;
-                l_ZS6.Visible = bo_item;
-                l_ZS7.Visible = bo_item;
+                l_ZS3.Visible = bo_Ein;
+                l_ZS4.Visible = bo_Ein;
+                l_ZS5.Visible = bo_Ein;
+                l_ZS6.Visible = bo_Ein;
+                l_ZS7.Visible = bo_Ein;
 
-                rB_Reg3.Enabled = bo_item;
+                rB_Reg3.Enabled = bo_Ein;
                 if (rB_Reg3.Checked == true || rB_Reg4.Checked == true || rB_Reg5.Checked == true || rB_Reg6.Checked == true || rB_Reg7.Checked == true)
                 {
                     rB_Reg1.Checked = true;
                 }
-                rB_Reg4.Enabled = bo_item;
-                rB_Reg5.Enabled = bo_item;
-                rB_Reg6.Enabled = bo_item;
-                rB_Reg7.Enabled = bo_item;
+                rB_Reg4.Enabled = bo_Ein;
+                rB_Reg5.Enabled = bo_Ein;
+                rB_Reg6.Enabled = bo_Ein;
+                rB_Reg7.Enabled = bo_Ein;
                 lB_1.Items.Clear();
                 lB_2.Items.Clear();
                 for (byte z = 1; z < 3; z++)
@@ -1621,29 +1621,29 @@ namespace Zeichengenerator_F1200
             else if (b_anzahl < 7)
             {
                 rB_7Register.Enabled = (rB_U2708.Checked == true ? false : true);
-                lB_4.Visible = bo_item;
-                lB_5.Visible = bo_item;
-                lB_6.Visible = bo_item;
-                lB_7.Visible = bo_item;
+                lB_4.Visible = bo_Ein;
+                lB_5.Visible = bo_Ein;
+                lB_6.Visible = bo_Ein;
+                lB_7.Visible = bo_Ein;
 
-                l_ZS4.Visible = bo_item;
-                l_ZS5.Visible = bo_item;
-                l_ZS6.Visible = bo_item;
-                l_ZS7.Visible = bo_item;
+                l_ZS4.Visible = bo_Ein;
+                l_ZS5.Visible = bo_Ein;
+                l_ZS6.Visible = bo_Ein;
+                l_ZS7.Visible = bo_Ein;
                 l_ZS3.Visible = true;
 
                 lB_3.Visible = true;
                 rB_Reg3.Enabled = true; 
 
                
-                rB_Reg4.Enabled = bo_item;
+                rB_Reg4.Enabled = bo_Ein;
                 if (rB_Reg4.Checked == true || rB_Reg5.Checked == true || rB_Reg6.Checked == true || rB_Reg7.Checked == true)
                 {
                     rB_Reg1.Checked = true;
                 }
-                rB_Reg5.Enabled = bo_item;
-                rB_Reg6.Enabled = bo_item;
-                rB_Reg7.Enabled = bo_item;
+                rB_Reg5.Enabled = bo_Ein;
+                rB_Reg6.Enabled = bo_Ein;
+                rB_Reg7.Enabled = bo_Ein;
                 lB_1.Items.Clear();
                 lB_2.Items.Clear();
                 lB_3.Items.Clear();
@@ -1678,35 +1678,35 @@ namespace Zeichengenerator_F1200
 
                 }
 
-                lB_1.Visible = bo_item;
-                lB_2.Visible = bo_item;
-                lB_3.Visible = bo_item;
+                lB_1.Visible = bo_Ein;
+                lB_2.Visible = bo_Ein;
+                lB_3.Visible = bo_Ein;
 
 
-                l_ZS3.Visible = bo_item;
+                l_ZS3.Visible = bo_Ein;
 
 
-                rB_Reg3.Enabled = bo_item;
-                rB_7Register.Enabled = bo_item;
+                rB_Reg3.Enabled = bo_Ein;
+                rB_7Register.Enabled = bo_Ein;
 
                 if (rB_7Register.Checked == true)
                 {
-                    lB_4.Visible = bo_item;
-                    lB_5.Visible = bo_item;
-                    lB_6.Visible = bo_item;
-                    lB_7.Visible = bo_item;
+                    lB_4.Visible = bo_Ein;
+                    lB_5.Visible = bo_Ein;
+                    lB_6.Visible = bo_Ein;
+                    lB_7.Visible = bo_Ein;
 
-                    l_ZS4.Visible = bo_item;
-                    l_ZS5.Visible = bo_item;
-                    l_ZS6.Visible = bo_item;
-                    l_ZS7.Visible = bo_item;
+                    l_ZS4.Visible = bo_Ein;
+                    l_ZS5.Visible = bo_Ein;
+                    l_ZS6.Visible = bo_Ein;
+                    l_ZS7.Visible = bo_Ein;
 
 
-                    rB_Reg4.Enabled = bo_item;
-                    rB_Reg5.Enabled = bo_item;
-                    rB_Reg6.Enabled = bo_item;
-                    rB_Reg7.Enabled = bo_item;
-                    rB_7Register.Enabled = bo_item;
+                    rB_Reg4.Enabled = bo_Ein;
+                    rB_Reg5.Enabled = bo_Ein;
+                    rB_Reg6.Enabled = bo_Ein;
+                    rB_Reg7.Enabled = bo_Ein;
+                    rB_7Register.Enabled = bo_Ein;
                 }
 
 
