@@ -395,7 +395,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg7.TabIndex = 6;
             this.rB_Reg7.Text = "7";
             this.rB_Reg7.UseVisualStyleBackColor = true;
-            this.rB_Reg7.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg7.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // rB_Reg6
             // 
@@ -407,7 +407,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg6.TabIndex = 5;
             this.rB_Reg6.Text = "6";
             this.rB_Reg6.UseVisualStyleBackColor = true;
-            this.rB_Reg6.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg6.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // rB_Reg5
             // 
@@ -419,7 +419,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg5.TabIndex = 4;
             this.rB_Reg5.Text = "5";
             this.rB_Reg5.UseVisualStyleBackColor = true;
-            this.rB_Reg5.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg5.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // rB_Reg4
             // 
@@ -431,7 +431,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg4.TabIndex = 3;
             this.rB_Reg4.Text = "4";
             this.rB_Reg4.UseVisualStyleBackColor = true;
-            this.rB_Reg4.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg4.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // rB_Reg1
             // 
@@ -444,7 +444,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg1.TabStop = true;
             this.rB_Reg1.Text = "1";
             this.rB_Reg1.UseVisualStyleBackColor = true;
-            this.rB_Reg1.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg1.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // rB_Reg2
             // 
@@ -455,7 +455,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg2.TabIndex = 1;
             this.rB_Reg2.Text = "2";
             this.rB_Reg2.UseVisualStyleBackColor = true;
-            this.rB_Reg2.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg2.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // rB_Reg3
             // 
@@ -466,7 +466,7 @@ namespace Zeichengenerator_F1200
             this.rB_Reg3.TabIndex = 2;
             this.rB_Reg3.Text = "3";
             this.rB_Reg3.UseVisualStyleBackColor = true;
-            this.rB_Reg3.CheckedChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.rB_Reg3.CheckedChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // gB_ZeichenNr
             // 
@@ -488,7 +488,7 @@ namespace Zeichengenerator_F1200
             this.ZeichenNummer.Size = new System.Drawing.Size(50, 20);
             this.ZeichenNummer.TabIndex = 12;
             this.ZeichenNummer.Value = new decimal(new int[] { 2, 0, 0, 0 });
-            this.ZeichenNummer.ValueChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.ZeichenNummer.ValueChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // gB_Aenderung
             // 

@@ -925,7 +925,7 @@ namespace Zeichengenerator_F1200
         }
 
 
-        private void ZeichenNummer_SelectedIndexChanged(object sender, EventArgs e)
+        private void ZeichenNummer_ValueChanged(object sender, EventArgs e)
         {
            
             ZeicheNummeraktualisieren();
