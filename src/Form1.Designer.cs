@@ -165,13 +165,13 @@ namespace Zeichengenerator_F1200
             // sFD
             // 
             this.sFD.DefaultExt = "bin";
-            this.sFD.Filter = "\"Binär-Datei |*.bin| Alle Dateien|*.*\"";
+            this.sFD.Filter = "Binär-Datei |*.bin| Alle Dateien|*.*";
             // 
             // oFD
             // 
             this.oFD.DefaultExt = "bin";
             this.oFD.FileName = "F1200.bin";
-            this.oFD.Filter = "\"Binär-Datei |*.bin| Alle Dateien|*.*\"";
+            this.oFD.Filter = "Binär-Datei |*.bin| Alle Dateien|*.*";
             // 
             // tC_Start
             // 
