@@ -83,11 +83,14 @@ namespace Zeichengenerator_F1200
                         catch (Exception e)
                         {
                             MessageBox.Show("Fehler: Kann F1200_ZG.bin nicht laden. Original fehler: " + e.Message,"Dateifehler",MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     else
                     {
                         MessageBox.Show("Fehler: F1200_ZG.bin hat die falsche Länge.","Dateilänge falsch", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        myStream.Close();
+                        return;
 
                     }
 

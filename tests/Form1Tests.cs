@@ -206,7 +206,7 @@ namespace Zeichengenerator_F1200.Tests
         {
             using (var window = new Window())
             {
-                Assert.Equal(new[] { "Dateilänge falsch", "Falsche Datei" }, window.Load(new byte[0x401]));
+                Assert.Equal(new[] { "Dateilänge falsch" }, window.Load(new byte[0x401]));
                 byte[] image = Image(0x400);
                 image[0x2FF] = 0xFF;
                 Assert.Equal(new[] { "Falsche Datei" }, window.Load(image));
